@@ -164,7 +164,7 @@ namespace PowerCalc
             this.tb_UseW.Text = "0";
             this.tb_UseTime.Text = "0";
             // Index 0 lists every product. For any other index, a product's group must equal the
-            // row position in Group.csv, not its no value; for example, row 2 shows group 2.
+            // no value of that row in Group.csv.
             if (this.cb_Kind.SelectedIndex == 0)
             {
                 for (int idx = 0; idx < this.productList.Count(); idx++)
@@ -175,7 +175,7 @@ namespace PowerCalc
             }
             for (int idx = 0; idx < this.productList.Count(); idx++)
             {
-                if (this.productList[idx].group == this.cb_Kind.SelectedIndex)
+                if (this.productList[idx].group == this.groupList[this.cb_Kind.SelectedIndex].no)
                 {
                     this.cb_Name.Items.Add(this.productList[idx].name);
                 }

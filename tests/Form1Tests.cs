@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -111,26 +112,26 @@ namespace PowerCalc.Tests
         [Fact]
         public void AddTakesTheKindsAndProductsIntoInputFormAndTheRowIntoThePattern()
         {
+            // A kind is found by its group number, not by its row.
+            File.WriteAllText("Group.csv", "0,すべて\r\n3,冷暖房\r\n4,家事\r\n", Encoding.GetEncoding("Shift_JIS"));
             using (Form1 form = Ui.Start())
             {
                 Ui.Field<RadioButton>(form, "rb_Pattern2").Checked = true;
                 string[] kinds = null;
-                string[] names = null;
                 string watt = null;
                 Ui.Run(() => Ui.Call(form, "bt_Add_Click"), input =>
                 {
                     ComboBox kind = Ui.Field<ComboBox>(input, "cb_Kind");
                     ComboBox name = Ui.Field<ComboBox>(input, "cb_Name");
                     kinds = kind.Items.Cast<string>().ToArray();
-                    kind.SelectedIndex = 3;
-                    names = name.Items.Cast<string>().ToArray();
+                    kind.SelectedIndex = 1;
+                    Assert.Equal(new[] { "エアコン", "こたつ", "扇風機" }, name.Items.Cast<string>());
                     name.SelectedItem = "こたつ";
                     watt = Ui.Field<TextBox>(input, "tb_UseW").Text;
                     Ui.Field<TextBox>(input, "tb_UseTime").Text = "4.5";
                     Ui.Call(input, "Add_Click");
                 });
-                Assert.Equal(new[] { "すべて", "キッチン", "リビング", "冷暖房", "家事" }, kinds);
-                Assert.Equal(new[] { "エアコン", "こたつ", "扇風機" }, names);
+                Assert.Equal(new[] { "すべて", "冷暖房", "家事" }, kinds);
                 Assert.Equal("500", watt);
                 Assert.Equal(new[] { new[] { "こたつ", "1日", "500", "4.5" } }, Ui.Rows(form, "dgv_MyList"));
 

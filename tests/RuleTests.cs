@@ -40,6 +40,8 @@ namespace PowerCalc.Tests
             CSVParser parser = new CSVParser();
             Assert.True(parser.openCSVFile("test.csv"));
             Assert.Equal(new[] { new[] { "0", "すべて" }, new[] { "1", "キッチン" } }, parser.getCSVData());
+            // The file is closed again, so nothing holds it open.
+            File.Open("test.csv", FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
 
             CSVParser missing = new CSVParser();
             Assert.False(missing.openCSVFile("none.csv"));

@@ -64,6 +64,11 @@ namespace PowerCalc.Common
                 // rather than partial data.
                 return false;
             }
+            finally
+            {
+                // ファイルを閉じる
+                if (parser != null) parser.Close();
+            }
 
             return true;
         }
