@@ -76,7 +76,7 @@ namespace PowerCalc.Common
             public PlanType[] Plan;
 
             // 総額を計算して返却する
-            public abstract double powerCalc(double KW, PlanTable planType);
+            public abstract double powerCalc(double KW, PlanTable planTable);
         }
 
         /// <summary>
