@@ -99,7 +99,7 @@ namespace PowerCalc.Common
             return data;
         }
 
-        private string[] findRowData(string serKey)
+        private string[] findRowData(string strKey)
         {
             string[] data = new string[0];
 
@@ -107,7 +107,7 @@ namespace PowerCalc.Common
             {
                 data = m_vctCSVData[i];
 
-                if (serKey == data[0])
+                if (strKey == data[0])
                 {
                     return data;
                 }

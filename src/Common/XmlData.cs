@@ -135,7 +135,7 @@ namespace PowerCalc.Common
         /**
          * @brief  登録データ設定関数
          */
-        public bool SetRegistData(RegistData[] retData)
+        public bool SetRegistData(RegistData[] registData)
         {
             // FileMode.Create truncates an existing file before writing, so a serialization
             // failure partway leaves the previous registrations lost.
@@ -149,7 +149,7 @@ namespace PowerCalc.Common
                 // ファイルオブジェクトの生成
                 fileStream = new FileStream(filePath, FileMode.Create);
                 // ファイルに記録
-                serializer.Serialize(fileStream, retData);
+                serializer.Serialize(fileStream, registData);
                 // 戻り値を設定
                 retBool = true;
             }
